@@ -1,0 +1,573 @@
+namespace ELSADEX.Database.EF.Models
+{
+    #region Entities
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="HardwareType")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(HardwareType.HardwareTypeMetadata))]
+    public partial class HardwareType : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int HardwareTypeID
+        {
+            get
+            {
+                return _HardwareTypeID;
+            }
+            set
+            {
+                // Assigning the value already held does nothing, so no change is reported. Entity
+                // Framework rejects a change to a key property of an attached entity, so this
+                // check keeps a same-value assignment from failing.
+                if (_HardwareTypeID != value)
+                {
+                    // The partial hook runs first, while the old value is still stored. Partial
+                    // code can compare old and new and throw to stop the change before change
+                    // tracking is told about it.
+                    OnHardwareTypeIDChanging(value);
+                    // This must come before the assignment, because the context takes the original
+                    // value here for change tracking. After the assignment that value would be
+                    // gone.
+                    ReportPropertyChanging("HardwareTypeID");
+                    // For an int, SetValidValue returns the value unchanged.
+                    _HardwareTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    // This is raised only once the field holds the new value, so listeners reading
+                    // the property see it.
+                    ReportPropertyChanged("HardwareTypeID");
+                    OnHardwareTypeIDChanged();
+                }
+            }
+        }
+        /// <summary>
+        /// This holds 0 on a new object until the key is assigned.
+        /// </summary>
+        private int _HardwareTypeID;
+        partial void OnHardwareTypeIDChanging(int value);
+        partial void OnHardwareTypeIDChanged();
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name
+        {
+            get
+            {
+                return _Name;
+            }
+            set
+            {
+                // Unlike the key, Name has no equality check. Assigning the same name still raises
+                // both notifications and is reported as a change.
+                OnNameChanging(value);
+                ReportPropertyChanging("Name");
+                // Name is not nullable, so passing null makes SetValidValue throw
+                // ConstraintException. That happens after ReportPropertyChanging has run but
+                // before the field changes, so the old name is kept.
+                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("Name");
+                OnNameChanged();
+            }
+        }
+        private string _Name;
+        partial void OnNameChanging(string value);
+        partial void OnNameChanged();
+    
+        #endregion
+        #region Navigation Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_HardwareTypes_Accessories_HardwareTypeID", "Accessory")]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Xml.Serialization.SoapIgnore()]
+        [global::System.Xml.Serialization.XmlIgnore()]
+        public global::System.Data.Objects.DataClasses.EntityCollection<Accessory> Accessories
+        {
+            get
+            {
+                // The collection belongs to the relationship manager and is created on first
+                // access, so this getter never returns null. The relationship name here must match
+                // the one in the model's relationship declaration.
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Accessory>("ELSADEXModel.FK_HardwareTypes_Accessories_HardwareTypeID", "Accessory");
+            }
+            set
+            {
+                // Null is ignored, so assigning null never detaches related items; use Clear or
+                // Remove instead. The setter lets the data-contract serializer pass a deserialized
+                // collection to the relationship manager.
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Accessory>("ELSADEXModel.FK_HardwareTypes_Accessories_HardwareTypeID", "Accessory", value);
+                }
+            }
+        }
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_HardwareTypes_Hardwares_HardwareTypeID", "Hardware")]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Xml.Serialization.SoapIgnore()]
+        [global::System.Xml.Serialization.XmlIgnore()]
+        public global::System.Data.Objects.DataClasses.EntityCollection<Hardware> Hardwares
+        {
+            get
+            {
+                // The same rules as for Accessories apply: the getter never returns null, and
+                // assigning null is ignored.
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Hardware>("ELSADEXModel.FK_HardwareTypes_Hardwares_HardwareTypeID", "Hardware");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Hardware>("ELSADEXModel.FK_HardwareTypes_Hardwares_HardwareTypeID", "Hardware", value);
+                }
+            }
+        }
+
+        #endregion
+        #region Factory Method
+    
+        /// <summary>
+        /// Create a new HardwareType object.
+        /// </summary>
+        /// <param name="hardwareTypeID">Initial value of the HardwareTypeID property.</param>
+        /// <param name="name">Initial value of the Name property.</param>
+        public static HardwareType CreateHardwareType(int hardwareTypeID, global::System.String name)
+        {
+            // Only the required members are set here, and related collections start empty.
+            HardwareType hardwareType = new HardwareType();
+            // A new object already holds 0, so passing 0 skips the body of the key setter and
+            // raises no change notification.
+            hardwareType.HardwareTypeID = hardwareTypeID;
+            // A null name throws ConstraintException here, so this factory never returns an entity
+            // without a name.
+            hardwareType.Name = name;
+            return hardwareType;
+        }
+
+        #endregion
+        #region Extension Classes
+    
+        /// <summary>
+        /// This is the buddy class named by MetadataType on the entity. Data annotations placed on
+        /// its properties apply to the entity properties of the same name. The names must stay in
+        /// step, or renaming one side drops the annotations without any error.
+        /// </summary>
+        internal sealed class HardwareTypeMetadata
+        {
+            /// <summary>
+            /// The private constructor means this class is never instantiated; its properties are
+            /// only read through reflection.
+            /// </summary>
+            private HardwareTypeMetadata()
+            {
+            }
+
+            public global::System.Data.Objects.DataClasses.EntityCollection<Accessory> Accessories { get; set; }
+            public global::System.Data.Objects.DataClasses.EntityCollection<Hardware> Hardwares { get; set; }
+            public int HardwareTypeID { get; set; }
+            public string Name { get; set; }
+        }
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="HiringType")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(HiringType.HiringTypeMetadata))]
+    public partial class HiringType : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int HiringTypeID
+        {
+            get
+            {
+                return _HiringTypeID;
+            }
+            set
+            {
+                // As with HardwareTypeID, assigning the value already held is a no-op and reports
+                // nothing.
+                if (_HiringTypeID != value)
+                {
+                    OnHiringTypeIDChanging(value);
+                    ReportPropertyChanging("HiringTypeID");
+                    _HiringTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("HiringTypeID");
+                    OnHiringTypeIDChanged();
+                }
+            }
+        }
+        private int _HiringTypeID;
+        partial void OnHiringTypeIDChanging(int value);
+        partial void OnHiringTypeIDChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name
+        {
+            get
+            {
+                return _Name;
+            }
+            set
+            {
+                OnNameChanging(value);
+                ReportPropertyChanging("Name");
+                // Null throws ConstraintException before the field changes, so the previous name
+                // is kept.
+                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("Name");
+                OnNameChanged();
+            }
+        }
+        private string _Name;
+        partial void OnNameChanging(string value);
+        partial void OnNameChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Description
+        {
+            get
+            {
+                return _Description;
+            }
+            set
+            {
+                OnDescriptionChanging(value);
+                ReportPropertyChanging("Description");
+                // Description is the only nullable scalar in these types, so null is accepted and
+                // stored here.
+                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("Description");
+                OnDescriptionChanged();
+            }
+        }
+        private string _Description;
+        partial void OnDescriptionChanging(string value);
+        partial void OnDescriptionChanged();
+
+        #endregion
+        #region Navigation Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_Employees_HiringTypes_HiringTypeID", "Employee")]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Xml.Serialization.SoapIgnore()]
+        [global::System.Xml.Serialization.XmlIgnore()]
+        public global::System.Data.Objects.DataClasses.EntityCollection<Employee> Employees
+        {
+            get
+            {
+                // This collection comes from the relationship manager and is never null. Assigning
+                // null to the setter is ignored.
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Employee>("ELSADEXModel.FK_Employees_HiringTypes_HiringTypeID", "Employee");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Employee>("ELSADEXModel.FK_Employees_HiringTypes_HiringTypeID", "Employee", value);
+                }
+            }
+        }
+
+        #endregion
+        #region Factory Method
+    
+        /// <summary>
+        /// Create a new HiringType object.
+        /// </summary>
+        /// <param name="hiringTypeID">Initial value of the HiringTypeID property.</param>
+        /// <param name="name">Initial value of the Name property.</param>
+        public static HiringType CreateHiringType(int hiringTypeID, global::System.String name)
+        {
+            // Description is not a factory parameter, so it stays null until it is set.
+            HiringType hiringType = new HiringType();
+            hiringType.HiringTypeID = hiringTypeID;
+            hiringType.Name = name;
+            return hiringType;
+        }
+
+        #endregion
+        #region Extension Classes
+    
+        /// <summary>
+        /// Description is listed here as well, so annotations can target it just like the required
+        /// members.
+        /// </summary>
+        internal sealed class HiringTypeMetadata
+        {
+            private HiringTypeMetadata()
+            {
+            }
+
+            public string Description { get; set; }
+            public global::System.Data.Objects.DataClasses.EntityCollection<Employee> Employees { get; set; }
+            public int HiringTypeID { get; set; }
+            public string Name { get; set; }
+        }
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="InterfaceType")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(InterfaceType.InterfaceTypeMetadata))]
+    public partial class InterfaceType : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int InterfaceTypeID
+        {
+            get
+            {
+                return _InterfaceTypeID;
+            }
+            set
+            {
+                // Assigning the value already held is a no-op, which avoids a key change being
+                // reported on an attached entity.
+                if (_InterfaceTypeID != value)
+                {
+                    OnInterfaceTypeIDChanging(value);
+                    ReportPropertyChanging("InterfaceTypeID");
+                    _InterfaceTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("InterfaceTypeID");
+                    OnInterfaceTypeIDChanged();
+                }
+            }
+        }
+        private int _InterfaceTypeID;
+        partial void OnInterfaceTypeIDChanging(int value);
+        partial void OnInterfaceTypeIDChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name
+        {
+            get
+            {
+                return _Name;
+            }
+            set
+            {
+                OnNameChanging(value);
+                ReportPropertyChanging("Name");
+                // Null throws ConstraintException, and the stored name stays unchanged.
+                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("Name");
+                OnNameChanged();
+            }
+        }
+        private string _Name;
+        partial void OnNameChanging(string value);
+        partial void OnNameChanged();
+
+        #endregion
+        #region Navigation Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_InterfaceTypes_GraphicCards_InterfaceTypeID", "GraphicCard")]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Xml.Serialization.SoapIgnore()]
+        [global::System.Xml.Serialization.XmlIgnore()]
+        public global::System.Data.Objects.DataClasses.EntityCollection<GraphicCard> GraphicCards
+        {
+            get
+            {
+                // Each of the five collections is bound to its own relationship name. When adding
+                // another by copying one of these properties, both strings must be changed, or the
+                // new property reads the wrong relationship.
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<GraphicCard>("ELSADEXModel.FK_InterfaceTypes_GraphicCards_InterfaceTypeID", "GraphicCard");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<GraphicCard>("ELSADEXModel.FK_InterfaceTypes_GraphicCards_InterfaceTypeID", "GraphicCard", value);
+                }
+            }
+        }
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_HardDisks_InterfaceTypes_InterfaceTypeID", "HardDisk")]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Xml.Serialization.SoapIgnore()]
+        [global::System.Xml.Serialization.XmlIgnore()]
+        public global::System.Data.Objects.DataClasses.EntityCollection<HardDisk> HardDisks
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<HardDisk>("ELSADEXModel.FK_HardDisks_InterfaceTypes_InterfaceTypeID", "HardDisk");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<HardDisk>("ELSADEXModel.FK_HardDisks_InterfaceTypes_InterfaceTypeID", "HardDisk", value);
+                }
+            }
+        }
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_LanCards_InterfaceTypes_InterfaceTypeID", "LanCard")]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Xml.Serialization.SoapIgnore()]
+        [global::System.Xml.Serialization.XmlIgnore()]
+        public global::System.Data.Objects.DataClasses.EntityCollection<LanCard> LanCards
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<LanCard>("ELSADEXModel.FK_LanCards_InterfaceTypes_InterfaceTypeID", "LanCard");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<LanCard>("ELSADEXModel.FK_LanCards_InterfaceTypes_InterfaceTypeID", "LanCard", value);
+                }
+            }
+        }
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_OpticalDiskDrives_InterfaceTypes_InterfaceTypeID", "OpticalDiskDrive")]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Xml.Serialization.SoapIgnore()]
+        [global::System.Xml.Serialization.XmlIgnore()]
+        public global::System.Data.Objects.DataClasses.EntityCollection<OpticalDiskDrive> OpticalDiskDrives
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<OpticalDiskDrive>("ELSADEXModel.FK_OpticalDiskDrives_InterfaceTypes_InterfaceTypeID", "OpticalDiskDrive");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<OpticalDiskDrive>("ELSADEXModel.FK_OpticalDiskDrives_InterfaceTypes_InterfaceTypeID", "OpticalDiskDrive", value);
+                }
+            }
+        }
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_SoundCards_InterfaceTypes_InterfaceTypeID", "SoundCard")]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Xml.Serialization.SoapIgnore()]
+        [global::System.Xml.Serialization.XmlIgnore()]
+        public global::System.Data.Objects.DataClasses.EntityCollection<SoundCard> SoundCards
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SoundCard>("ELSADEXModel.FK_SoundCards_InterfaceTypes_InterfaceTypeID", "SoundCard");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SoundCard>("ELSADEXModel.FK_SoundCards_InterfaceTypes_InterfaceTypeID", "SoundCard", value);
+                }
+            }
+        }
+
+        #endregion
+        #region Factory Method
+    
+        /// <summary>
+        /// Create a new InterfaceType object.
+        /// </summary>
+        /// <param name="interfaceTypeID">Initial value of the InterfaceTypeID property.</param>
+        /// <param name="name">Initial value of the Name property.</param>
+        public static InterfaceType CreateInterfaceType(int interfaceTypeID, global::System.String name)
+        {
+            // Passing 0 as the ID leaves the key setter silent, since a new object already holds
+            // 0.
+            InterfaceType interfaceType = new InterfaceType();
+            interfaceType.InterfaceTypeID = interfaceTypeID;
+            interfaceType.Name = name;
+            return interfaceType;
+        }
+
+        #endregion
+        #region Extension Classes
+    
+        /// <summary>
+        /// All five collections and both scalars must keep the same names as the entity properties
+        /// for annotations placed here to take effect.
+        /// </summary>
+        internal sealed class InterfaceTypeMetadata
+        {
+            private InterfaceTypeMetadata()
+            {
+            }
+
+            public global::System.Data.Objects.DataClasses.EntityCollection<GraphicCard> GraphicCards { get; set; }
+            public global::System.Data.Objects.DataClasses.EntityCollection<HardDisk> HardDisks { get; set; }
+            public int InterfaceTypeID { get; set; }
+            public global::System.Data.Objects.DataClasses.EntityCollection<LanCard> LanCards { get; set; }
+            public string Name { get; set; }
+            public global::System.Data.Objects.DataClasses.EntityCollection<OpticalDiskDrive> OpticalDiskDrives { get; set; }
+            public global::System.Data.Objects.DataClasses.EntityCollection<SoundCard> SoundCards { get; set; }
+        }
+
+        #endregion
+    }
+
+    #endregion
+}
