@@ -2,7 +2,7 @@ using System;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 namespace ELSADEX.Database.EF.Models

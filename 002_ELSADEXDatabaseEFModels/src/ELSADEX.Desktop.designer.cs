@@ -1,6 +1,6 @@
 namespace ELSADEX.Database.EF.Models {
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
 
     public class ELSADEXEntities : ObjectContext {
         private ObjectSet<global::ELSADEX.Database.EF.Models.Accessory> _Accessories;

@@ -5,18 +5,18 @@ namespace ELSADEX.Database.EF.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="HardwareType")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="HardwareType")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(HardwareType.HardwareTypeMetadata))]
-    public partial class HardwareType : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class HardwareType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int HardwareTypeID
         {
@@ -40,7 +40,7 @@ namespace ELSADEX.Database.EF.Models
                     // gone.
                     ReportPropertyChanging("HardwareTypeID");
                     // For an int, SetValidValue returns the value unchanged.
-                    _HardwareTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _HardwareTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     // This is raised only once the field holds the new value, so listeners reading
                     // the property see it.
                     ReportPropertyChanged("HardwareTypeID");
@@ -58,7 +58,7 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Name
         {
@@ -75,7 +75,7 @@ namespace ELSADEX.Database.EF.Models
                 // Name is not nullable, so passing null makes SetValidValue throw
                 // ConstraintException. That happens after ReportPropertyChanging has run but
                 // before the field changes, so the old name is kept.
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -90,18 +90,18 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_HardwareTypes_Accessories_HardwareTypeID", "Accessory")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_HardwareTypes_Accessories_HardwareTypeID", "Accessory")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Accessory> Accessories
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Accessory> Accessories
         {
             get
             {
                 // The collection belongs to the relationship manager and is created on first
                 // access, so this getter never returns null. The relationship name here must match
                 // the one in the model's relationship declaration.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Accessory>("ELSADEXModel.FK_HardwareTypes_Accessories_HardwareTypeID", "Accessory");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Accessory>("ELSADEXModel.FK_HardwareTypes_Accessories_HardwareTypeID", "Accessory");
             }
             set
             {
@@ -110,7 +110,7 @@ namespace ELSADEX.Database.EF.Models
                 // collection to the relationship manager.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Accessory>("ELSADEXModel.FK_HardwareTypes_Accessories_HardwareTypeID", "Accessory", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Accessory>("ELSADEXModel.FK_HardwareTypes_Accessories_HardwareTypeID", "Accessory", value);
                 }
             }
         }
@@ -118,23 +118,23 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_HardwareTypes_Hardwares_HardwareTypeID", "Hardware")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_HardwareTypes_Hardwares_HardwareTypeID", "Hardware")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Hardware> Hardwares
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Hardware> Hardwares
         {
             get
             {
                 // The same rules as for Accessories apply: the getter never returns null, and
                 // assigning null is ignored.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Hardware>("ELSADEXModel.FK_HardwareTypes_Hardwares_HardwareTypeID", "Hardware");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Hardware>("ELSADEXModel.FK_HardwareTypes_Hardwares_HardwareTypeID", "Hardware");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Hardware>("ELSADEXModel.FK_HardwareTypes_Hardwares_HardwareTypeID", "Hardware", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Hardware>("ELSADEXModel.FK_HardwareTypes_Hardwares_HardwareTypeID", "Hardware", value);
                 }
             }
         }
@@ -178,8 +178,8 @@ namespace ELSADEX.Database.EF.Models
             {
             }
 
-            public global::System.Data.Objects.DataClasses.EntityCollection<Accessory> Accessories { get; set; }
-            public global::System.Data.Objects.DataClasses.EntityCollection<Hardware> Hardwares { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Accessory> Accessories { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Hardware> Hardwares { get; set; }
             public int HardwareTypeID { get; set; }
             public string Name { get; set; }
         }
@@ -190,18 +190,18 @@ namespace ELSADEX.Database.EF.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="HiringType")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="HiringType")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(HiringType.HiringTypeMetadata))]
-    public partial class HiringType : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class HiringType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int HiringTypeID
         {
@@ -217,7 +217,7 @@ namespace ELSADEX.Database.EF.Models
                 {
                     OnHiringTypeIDChanging(value);
                     ReportPropertyChanging("HiringTypeID");
-                    _HiringTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _HiringTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("HiringTypeID");
                     OnHiringTypeIDChanged();
                 }
@@ -230,7 +230,7 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Name
         {
@@ -244,7 +244,7 @@ namespace ELSADEX.Database.EF.Models
                 ReportPropertyChanging("Name");
                 // Null throws ConstraintException before the field changes, so the previous name
                 // is kept.
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -256,7 +256,7 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Description
         {
@@ -270,7 +270,7 @@ namespace ELSADEX.Database.EF.Models
                 ReportPropertyChanging("Description");
                 // Description is the only nullable scalar in these types, so null is accepted and
                 // stored here.
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description");
                 OnDescriptionChanged();
             }
@@ -285,23 +285,23 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_Employees_HiringTypes_HiringTypeID", "Employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_Employees_HiringTypes_HiringTypeID", "Employee")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Employee> Employees
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Employee> Employees
         {
             get
             {
                 // This collection comes from the relationship manager and is never null. Assigning
                 // null to the setter is ignored.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Employee>("ELSADEXModel.FK_Employees_HiringTypes_HiringTypeID", "Employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Employee>("ELSADEXModel.FK_Employees_HiringTypes_HiringTypeID", "Employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Employee>("ELSADEXModel.FK_Employees_HiringTypes_HiringTypeID", "Employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Employee>("ELSADEXModel.FK_Employees_HiringTypes_HiringTypeID", "Employee", value);
                 }
             }
         }
@@ -337,7 +337,7 @@ namespace ELSADEX.Database.EF.Models
             }
 
             public string Description { get; set; }
-            public global::System.Data.Objects.DataClasses.EntityCollection<Employee> Employees { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Employee> Employees { get; set; }
             public int HiringTypeID { get; set; }
             public string Name { get; set; }
         }
@@ -348,18 +348,18 @@ namespace ELSADEX.Database.EF.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="InterfaceType")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="InterfaceType")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(InterfaceType.InterfaceTypeMetadata))]
-    public partial class InterfaceType : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class InterfaceType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int InterfaceTypeID
         {
@@ -375,7 +375,7 @@ namespace ELSADEX.Database.EF.Models
                 {
                     OnInterfaceTypeIDChanging(value);
                     ReportPropertyChanging("InterfaceTypeID");
-                    _InterfaceTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _InterfaceTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("InterfaceTypeID");
                     OnInterfaceTypeIDChanged();
                 }
@@ -388,7 +388,7 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Name
         {
@@ -401,7 +401,7 @@ namespace ELSADEX.Database.EF.Models
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
                 // Null throws ConstraintException, and the stored name stays unchanged.
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -416,24 +416,24 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_InterfaceTypes_GraphicCards_InterfaceTypeID", "GraphicCard")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_InterfaceTypes_GraphicCards_InterfaceTypeID", "GraphicCard")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<GraphicCard> GraphicCards
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<GraphicCard> GraphicCards
         {
             get
             {
                 // Each of the five collections is bound to its own relationship name. When adding
                 // another by copying one of these properties, both strings must be changed, or the
                 // new property reads the wrong relationship.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<GraphicCard>("ELSADEXModel.FK_InterfaceTypes_GraphicCards_InterfaceTypeID", "GraphicCard");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<GraphicCard>("ELSADEXModel.FK_InterfaceTypes_GraphicCards_InterfaceTypeID", "GraphicCard");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<GraphicCard>("ELSADEXModel.FK_InterfaceTypes_GraphicCards_InterfaceTypeID", "GraphicCard", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<GraphicCard>("ELSADEXModel.FK_InterfaceTypes_GraphicCards_InterfaceTypeID", "GraphicCard", value);
                 }
             }
         }
@@ -441,21 +441,21 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_HardDisks_InterfaceTypes_InterfaceTypeID", "HardDisk")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_HardDisks_InterfaceTypes_InterfaceTypeID", "HardDisk")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<HardDisk> HardDisks
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<HardDisk> HardDisks
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<HardDisk>("ELSADEXModel.FK_HardDisks_InterfaceTypes_InterfaceTypeID", "HardDisk");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<HardDisk>("ELSADEXModel.FK_HardDisks_InterfaceTypes_InterfaceTypeID", "HardDisk");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<HardDisk>("ELSADEXModel.FK_HardDisks_InterfaceTypes_InterfaceTypeID", "HardDisk", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<HardDisk>("ELSADEXModel.FK_HardDisks_InterfaceTypes_InterfaceTypeID", "HardDisk", value);
                 }
             }
         }
@@ -463,21 +463,21 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_LanCards_InterfaceTypes_InterfaceTypeID", "LanCard")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_LanCards_InterfaceTypes_InterfaceTypeID", "LanCard")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<LanCard> LanCards
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<LanCard> LanCards
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<LanCard>("ELSADEXModel.FK_LanCards_InterfaceTypes_InterfaceTypeID", "LanCard");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<LanCard>("ELSADEXModel.FK_LanCards_InterfaceTypes_InterfaceTypeID", "LanCard");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<LanCard>("ELSADEXModel.FK_LanCards_InterfaceTypes_InterfaceTypeID", "LanCard", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<LanCard>("ELSADEXModel.FK_LanCards_InterfaceTypes_InterfaceTypeID", "LanCard", value);
                 }
             }
         }
@@ -485,21 +485,21 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_OpticalDiskDrives_InterfaceTypes_InterfaceTypeID", "OpticalDiskDrive")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_OpticalDiskDrives_InterfaceTypes_InterfaceTypeID", "OpticalDiskDrive")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<OpticalDiskDrive> OpticalDiskDrives
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<OpticalDiskDrive> OpticalDiskDrives
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<OpticalDiskDrive>("ELSADEXModel.FK_OpticalDiskDrives_InterfaceTypes_InterfaceTypeID", "OpticalDiskDrive");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<OpticalDiskDrive>("ELSADEXModel.FK_OpticalDiskDrives_InterfaceTypes_InterfaceTypeID", "OpticalDiskDrive");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<OpticalDiskDrive>("ELSADEXModel.FK_OpticalDiskDrives_InterfaceTypes_InterfaceTypeID", "OpticalDiskDrive", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<OpticalDiskDrive>("ELSADEXModel.FK_OpticalDiskDrives_InterfaceTypes_InterfaceTypeID", "OpticalDiskDrive", value);
                 }
             }
         }
@@ -507,21 +507,21 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_SoundCards_InterfaceTypes_InterfaceTypeID", "SoundCard")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_SoundCards_InterfaceTypes_InterfaceTypeID", "SoundCard")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SoundCard> SoundCards
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SoundCard> SoundCards
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SoundCard>("ELSADEXModel.FK_SoundCards_InterfaceTypes_InterfaceTypeID", "SoundCard");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SoundCard>("ELSADEXModel.FK_SoundCards_InterfaceTypes_InterfaceTypeID", "SoundCard");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SoundCard>("ELSADEXModel.FK_SoundCards_InterfaceTypes_InterfaceTypeID", "SoundCard", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SoundCard>("ELSADEXModel.FK_SoundCards_InterfaceTypes_InterfaceTypeID", "SoundCard", value);
                 }
             }
         }
@@ -557,13 +557,13 @@ namespace ELSADEX.Database.EF.Models
             {
             }
 
-            public global::System.Data.Objects.DataClasses.EntityCollection<GraphicCard> GraphicCards { get; set; }
-            public global::System.Data.Objects.DataClasses.EntityCollection<HardDisk> HardDisks { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<GraphicCard> GraphicCards { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<HardDisk> HardDisks { get; set; }
             public int InterfaceTypeID { get; set; }
-            public global::System.Data.Objects.DataClasses.EntityCollection<LanCard> LanCards { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<LanCard> LanCards { get; set; }
             public string Name { get; set; }
-            public global::System.Data.Objects.DataClasses.EntityCollection<OpticalDiskDrive> OpticalDiskDrives { get; set; }
-            public global::System.Data.Objects.DataClasses.EntityCollection<SoundCard> SoundCards { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<OpticalDiskDrive> OpticalDiskDrives { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SoundCard> SoundCards { get; set; }
         }
 
         #endregion

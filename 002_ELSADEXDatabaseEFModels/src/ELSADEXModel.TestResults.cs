@@ -6,10 +6,10 @@ namespace ELSADEX.Database.EF.Models
     /// so links that point both ways serialize without looping.
     /// </summary>
     [System.Serializable]
-    [System.Data.Objects.DataClasses.EdmEntityType(NamespaceName = "ELSADEXModel", Name = "Accessory")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName = "ELSADEXModel", Name = "Accessory")]
     [System.ComponentModel.DataAnnotations.MetadataType(typeof(Accessory.AccessoryMetadata))]
     [System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public class Accessory : System.Data.Objects.DataClasses.EntityObject
+    public class Accessory : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _AccessoryID;
         private string _Note;
@@ -29,7 +29,7 @@ namespace ELSADEX.Database.EF.Models
             accessory.HardwareTypeID = hardwareTypeID;
             return accessory;
         }
-        [System.Data.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int AccessoryID
         {
@@ -49,12 +49,12 @@ namespace ELSADEX.Database.EF.Models
                     // can still read and keep the original value. Changed then marks the property
                     // modified for the next save.
                     this.ReportPropertyChanging("AccessoryID");
-                    this._AccessoryID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._AccessoryID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("AccessoryID");
                 }
             }
         }
-        [System.Data.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Note
         {
@@ -69,11 +69,11 @@ namespace ELSADEX.Database.EF.Models
                 this.ReportPropertyChanging("Note");
                 // Passing true lets null through, because the column is nullable. The string
                 // setters that pass false throw a ConstraintException on null instead.
-                this._Note = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Note = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Note");
             }
         }
-        [System.Data.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int ITDeviceID
         {
@@ -84,11 +84,11 @@ namespace ELSADEX.Database.EF.Models
             set
             {
                 this.ReportPropertyChanging("ITDeviceID");
-                this._ITDeviceID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ITDeviceID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ITDeviceID");
             }
         }
-        [System.Data.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int HardwareTypeID
         {
@@ -99,11 +99,11 @@ namespace ELSADEX.Database.EF.Models
             set
             {
                 this.ReportPropertyChanging("HardwareTypeID");
-                this._HardwareTypeID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._HardwareTypeID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("HardwareTypeID");
             }
         }
-        [System.Data.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<int> ApplyTo
         {
@@ -114,7 +114,7 @@ namespace ELSADEX.Database.EF.Models
             set
             {
                 this.ReportPropertyChanging("ApplyTo");
-                this._ApplyTo = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ApplyTo = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ApplyTo");
             }
         }
@@ -125,7 +125,7 @@ namespace ELSADEX.Database.EF.Models
         /// </summary>
         [System.Xml.Serialization.SoapIgnore()]
         [System.Xml.Serialization.XmlIgnore()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("ELSADEXModel", "FK_Accessories_Hardwares_ApplyTo", "Hardware")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationProperty("ELSADEXModel", "FK_Accessories_Hardwares_ApplyTo", "Hardware")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Hardware Hardware
         {
@@ -134,11 +134,11 @@ namespace ELSADEX.Database.EF.Models
                 // The association and role names must match the model and the navigation attribute
                 // above exactly. A mismatch fails at run time, not at compile time. Value is null
                 // when the related Hardware is not in memory and nothing loads it.
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Hardware>("ELSADEXModel.FK_Accessories_Hardwares_ApplyTo", "Hardware").Value;
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Hardware>("ELSADEXModel.FK_Accessories_Hardwares_ApplyTo", "Hardware").Value;
             }
             set
             {
-                ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Hardware>("ELSADEXModel.FK_Accessories_Hardwares_ApplyTo", "Hardware").Value = value;
+                ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Hardware>("ELSADEXModel.FK_Accessories_Hardwares_ApplyTo", "Hardware").Value = value;
             }
         }
         /// <summary>
@@ -147,11 +147,11 @@ namespace ELSADEX.Database.EF.Models
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.ComponentModel.Browsable(false)]
-        public System.Data.Objects.DataClasses.EntityReference<Hardware> HardwareReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<Hardware> HardwareReference
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Hardware>("ELSADEXModel.FK_Accessories_Hardwares_ApplyTo", "Hardware");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Hardware>("ELSADEXModel.FK_Accessories_Hardwares_ApplyTo", "Hardware");
             }
             set
             {
@@ -160,69 +160,69 @@ namespace ELSADEX.Database.EF.Models
                 // reference is reattached to this object.
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Hardware>("ELSADEXModel.FK_Accessories_Hardwares_ApplyTo", "Hardware", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Hardware>("ELSADEXModel.FK_Accessories_Hardwares_ApplyTo", "Hardware", value);
                 }
             }
         }
         [System.Xml.Serialization.SoapIgnore()]
         [System.Xml.Serialization.XmlIgnore()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("ELSADEXModel", "FK_Accessories_ITDevices_ITDeviceID", "ITDevice")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationProperty("ELSADEXModel", "FK_Accessories_ITDevices_ITDeviceID", "ITDevice")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public ITDevice ITDevice
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ITDevice>("ELSADEXModel.FK_Accessories_ITDevices_ITDeviceID", "ITDevice").Value;
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ITDevice>("ELSADEXModel.FK_Accessories_ITDevices_ITDeviceID", "ITDevice").Value;
             }
             set
             {
-                ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ITDevice>("ELSADEXModel.FK_Accessories_ITDevices_ITDeviceID", "ITDevice").Value = value;
+                ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ITDevice>("ELSADEXModel.FK_Accessories_ITDevices_ITDeviceID", "ITDevice").Value = value;
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.ComponentModel.Browsable(false)]
-        public System.Data.Objects.DataClasses.EntityReference<ITDevice> ITDeviceReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<ITDevice> ITDeviceReference
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ITDevice>("ELSADEXModel.FK_Accessories_ITDevices_ITDeviceID", "ITDevice");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ITDevice>("ELSADEXModel.FK_Accessories_ITDevices_ITDeviceID", "ITDevice");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ITDevice>("ELSADEXModel.FK_Accessories_ITDevices_ITDeviceID", "ITDevice", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ITDevice>("ELSADEXModel.FK_Accessories_ITDevices_ITDeviceID", "ITDevice", value);
                 }
             }
         }
         [System.Xml.Serialization.SoapIgnore()]
         [System.Xml.Serialization.XmlIgnore()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("ELSADEXModel", "FK_HardwareTypes_Accessories_HardwareTypeID", "HardwareType")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationProperty("ELSADEXModel", "FK_HardwareTypes_Accessories_HardwareTypeID", "HardwareType")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public HardwareType HardwareType
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HardwareType>("ELSADEXModel.FK_HardwareTypes_Accessories_HardwareTypeID", "HardwareType").Value;
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HardwareType>("ELSADEXModel.FK_HardwareTypes_Accessories_HardwareTypeID", "HardwareType").Value;
             }
             set
             {
-                ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HardwareType>("ELSADEXModel.FK_HardwareTypes_Accessories_HardwareTypeID", "HardwareType").Value = value;
+                ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HardwareType>("ELSADEXModel.FK_HardwareTypes_Accessories_HardwareTypeID", "HardwareType").Value = value;
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.ComponentModel.Browsable(false)]
-        public System.Data.Objects.DataClasses.EntityReference<HardwareType> HardwareTypeReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<HardwareType> HardwareTypeReference
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HardwareType>("ELSADEXModel.FK_HardwareTypes_Accessories_HardwareTypeID", "HardwareType");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<HardwareType>("ELSADEXModel.FK_HardwareTypes_Accessories_HardwareTypeID", "HardwareType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<HardwareType>("ELSADEXModel.FK_HardwareTypes_Accessories_HardwareTypeID", "HardwareType", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<HardwareType>("ELSADEXModel.FK_HardwareTypes_Accessories_HardwareTypeID", "HardwareType", value);
                 }
             }
         }
@@ -257,10 +257,10 @@ namespace ELSADEX.Database.EF.Models
     /// AcquirementType row, the one side of its link to Hardware.
     /// </summary>
     [System.Serializable]
-    [System.Data.Objects.DataClasses.EdmEntityType(NamespaceName = "ELSADEXModel", Name = "AcquirementType")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName = "ELSADEXModel", Name = "AcquirementType")]
     [System.ComponentModel.DataAnnotations.MetadataType(typeof(AcquirementType.AcquirementTypeMetadata))]
     [System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public class AcquirementType : System.Data.Objects.DataClasses.EntityObject
+    public class AcquirementType : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _AcquirementTypeID;
         private string _Name;
@@ -275,7 +275,7 @@ namespace ELSADEX.Database.EF.Models
             acquirementType.Name = name;
             return acquirementType;
         }
-        [System.Data.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int AcquirementTypeID
         {
@@ -288,12 +288,12 @@ namespace ELSADEX.Database.EF.Models
                 if (this._AcquirementTypeID != value)
                 {
                     this.ReportPropertyChanging("AcquirementTypeID");
-                    this._AcquirementTypeID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._AcquirementTypeID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("AcquirementTypeID");
                 }
             }
         }
-        [System.Data.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Name
         {
@@ -306,7 +306,7 @@ namespace ELSADEX.Database.EF.Models
                 this.ReportPropertyChanging("Name");
                 // False rejects null with a ConstraintException, matching IsNullable = false
                 // above. An empty string is accepted.
-                this._Name = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
             }
         }
@@ -316,16 +316,16 @@ namespace ELSADEX.Database.EF.Models
         /// </summary>
         [System.Xml.Serialization.SoapIgnore()]
         [System.Xml.Serialization.XmlIgnore()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("ELSADEXModel", "FK_Hardwares_AcquirementTypes_AcquirementTypeID", "Hardware")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationProperty("ELSADEXModel", "FK_Hardwares_AcquirementTypes_AcquirementTypeID", "Hardware")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Data.Objects.DataClasses.EntityCollection<Hardware> Hardwares
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Hardware> Hardwares
         {
             get
             {
                 // Returns the collection owned by the relationship manager. It is empty, never
                 // null, when nothing has been loaded, and adding to it also sets the other side of
                 // the link.
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Hardware>("ELSADEXModel.FK_Hardwares_AcquirementTypes_AcquirementTypeID", "Hardware");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Hardware>("ELSADEXModel.FK_Hardwares_AcquirementTypes_AcquirementTypeID", "Hardware");
             }
             set
             {
@@ -334,7 +334,7 @@ namespace ELSADEX.Database.EF.Models
                 // deserialized.
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Hardware>("ELSADEXModel.FK_Hardwares_AcquirementTypes_AcquirementTypeID", "Hardware", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Hardware>("ELSADEXModel.FK_Hardwares_AcquirementTypes_AcquirementTypeID", "Hardware", value);
                 }
             }
         }
@@ -344,7 +344,7 @@ namespace ELSADEX.Database.EF.Models
             {
             }
             public int AcquirementTypeID { get; set; }
-            public System.Data.Objects.DataClasses.EntityCollection<Hardware> Hardwares { get; set; }
+            public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Hardware> Hardwares { get; set; }
             public string Name { get; set; }
         }
     }
@@ -353,10 +353,10 @@ namespace ELSADEX.Database.EF.Models
     /// Amphur row. It links upward to one Province and downward to many Tambons.
     /// </summary>
     [System.Serializable]
-    [System.Data.Objects.DataClasses.EdmEntityType(NamespaceName = "ELSADEXModel", Name = "Amphur")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName = "ELSADEXModel", Name = "Amphur")]
     [System.ComponentModel.DataAnnotations.MetadataType(typeof(Amphur.AmphurMetadata))]
     [System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public class Amphur : System.Data.Objects.DataClasses.EntityObject
+    public class Amphur : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _AmphurID;
         private string _AmphurCode;
@@ -375,7 +375,7 @@ namespace ELSADEX.Database.EF.Models
             amphur.ProvinceID = provinceID;
             return amphur;
         }
-        [System.Data.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int AmphurID
         {
@@ -388,12 +388,12 @@ namespace ELSADEX.Database.EF.Models
                 if (this._AmphurID != value)
                 {
                     this.ReportPropertyChanging("AmphurID");
-                    this._AmphurID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._AmphurID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("AmphurID");
                 }
             }
         }
-        [System.Data.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AmphurCode
         {
@@ -406,11 +406,11 @@ namespace ELSADEX.Database.EF.Models
                 this.ReportPropertyChanging("AmphurCode");
                 // Required string, null is rejected here. Uniqueness of the code is not checked in
                 // this class.
-                this._AmphurCode = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._AmphurCode = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("AmphurCode");
             }
         }
-        [System.Data.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Name
         {
@@ -421,11 +421,11 @@ namespace ELSADEX.Database.EF.Models
             set
             {
                 this.ReportPropertyChanging("Name");
-                this._Name = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
             }
         }
-        [System.Data.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int ProvinceID
         {
@@ -436,7 +436,7 @@ namespace ELSADEX.Database.EF.Models
             set
             {
                 this.ReportPropertyChanging("ProvinceID");
-                this._ProvinceID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ProvinceID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProvinceID");
             }
         }
@@ -446,32 +446,32 @@ namespace ELSADEX.Database.EF.Models
         /// </summary>
         [System.Xml.Serialization.SoapIgnore()]
         [System.Xml.Serialization.XmlIgnore()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("ELSADEXModel", "FK_Amphurs_Provinces_ProvinceID", "Province")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationProperty("ELSADEXModel", "FK_Amphurs_Provinces_ProvinceID", "Province")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Province Province
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Province>("ELSADEXModel.FK_Amphurs_Provinces_ProvinceID", "Province").Value;
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Province>("ELSADEXModel.FK_Amphurs_Provinces_ProvinceID", "Province").Value;
             }
             set
             {
-                ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Province>("ELSADEXModel.FK_Amphurs_Provinces_ProvinceID", "Province").Value = value;
+                ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Province>("ELSADEXModel.FK_Amphurs_Provinces_ProvinceID", "Province").Value = value;
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.ComponentModel.Browsable(false)]
-        public System.Data.Objects.DataClasses.EntityReference<Province> ProvinceReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<Province> ProvinceReference
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Province>("ELSADEXModel.FK_Amphurs_Provinces_ProvinceID", "Province");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Province>("ELSADEXModel.FK_Amphurs_Provinces_ProvinceID", "Province");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Province>("ELSADEXModel.FK_Amphurs_Provinces_ProvinceID", "Province", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Province>("ELSADEXModel.FK_Amphurs_Provinces_ProvinceID", "Province", value);
                 }
             }
         }
@@ -481,19 +481,19 @@ namespace ELSADEX.Database.EF.Models
         /// </summary>
         [System.Xml.Serialization.SoapIgnore()]
         [System.Xml.Serialization.XmlIgnore()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("ELSADEXModel", "FK_Tambons_Amphurs_AmphurID", "Tambon")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationProperty("ELSADEXModel", "FK_Tambons_Amphurs_AmphurID", "Tambon")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Data.Objects.DataClasses.EntityCollection<Tambon> Tambons
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Tambon> Tambons
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Tambon>("ELSADEXModel.FK_Tambons_Amphurs_AmphurID", "Tambon");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Tambon>("ELSADEXModel.FK_Tambons_Amphurs_AmphurID", "Tambon");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Tambon>("ELSADEXModel.FK_Tambons_Amphurs_AmphurID", "Tambon", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Tambon>("ELSADEXModel.FK_Tambons_Amphurs_AmphurID", "Tambon", value);
                 }
             }
         }
@@ -507,7 +507,7 @@ namespace ELSADEX.Database.EF.Models
             public string Name { get; set; }
             public Province Province { get; set; }
             public int ProvinceID { get; set; }
-            public System.Data.Objects.DataClasses.EntityCollection<Tambon> Tambons { get; set; }
+            public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Tambon> Tambons { get; set; }
         }
     }
     
@@ -515,10 +515,10 @@ namespace ELSADEX.Database.EF.Models
     /// BloodGroup row, the one side of its link to Employee. Code and name are both required.
     /// </summary>
     [System.Serializable]
-    [System.Data.Objects.DataClasses.EdmEntityType(NamespaceName = "ELSADEXModel", Name = "BloodGroup")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName = "ELSADEXModel", Name = "BloodGroup")]
     [System.ComponentModel.DataAnnotations.MetadataType(typeof(BloodGroup.BloodGroupMetadata))]
     [System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public class BloodGroup : System.Data.Objects.DataClasses.EntityObject
+    public class BloodGroup : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _BloodGroupID;
         private string _BloodGroupCode;
@@ -531,7 +531,7 @@ namespace ELSADEX.Database.EF.Models
             bloodGroup.Name = name;
             return bloodGroup;
         }
-        [System.Data.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int BloodGroupID
         {
@@ -544,12 +544,12 @@ namespace ELSADEX.Database.EF.Models
                 if (this._BloodGroupID != value)
                 {
                     this.ReportPropertyChanging("BloodGroupID");
-                    this._BloodGroupID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._BloodGroupID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("BloodGroupID");
                 }
             }
         }
-        [System.Data.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string BloodGroupCode
         {
@@ -560,11 +560,11 @@ namespace ELSADEX.Database.EF.Models
             set
             {
                 this.ReportPropertyChanging("BloodGroupCode");
-                this._BloodGroupCode = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._BloodGroupCode = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("BloodGroupCode");
             }
         }
-        [System.Data.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Name
         {
@@ -575,7 +575,7 @@ namespace ELSADEX.Database.EF.Models
             set
             {
                 this.ReportPropertyChanging("Name");
-                this._Name = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
             }
         }
@@ -585,19 +585,19 @@ namespace ELSADEX.Database.EF.Models
         /// </summary>
         [System.Xml.Serialization.SoapIgnore()]
         [System.Xml.Serialization.XmlIgnore()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("ELSADEXModel", "FK_Employees_BloodGroups_BloodGroupID", "Employee")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationProperty("ELSADEXModel", "FK_Employees_BloodGroups_BloodGroupID", "Employee")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Data.Objects.DataClasses.EntityCollection<Employee> Employees
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Employee> Employees
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Employee>("ELSADEXModel.FK_Employees_BloodGroups_BloodGroupID", "Employee");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Employee>("ELSADEXModel.FK_Employees_BloodGroups_BloodGroupID", "Employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Employee>("ELSADEXModel.FK_Employees_BloodGroups_BloodGroupID", "Employee", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Employee>("ELSADEXModel.FK_Employees_BloodGroups_BloodGroupID", "Employee", value);
                 }
             }
         }
@@ -608,7 +608,7 @@ namespace ELSADEX.Database.EF.Models
             }
             public string BloodGroupCode { get; set; }
             public int BloodGroupID { get; set; }
-            public System.Data.Objects.DataClasses.EntityCollection<Employee> Employees { get; set; }
+            public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Employee> Employees { get; set; }
             public string Name { get; set; }
         }
     }
@@ -617,10 +617,10 @@ namespace ELSADEX.Database.EF.Models
     /// Brand row, the one side of its link to ITDevice.
     /// </summary>
     [System.Serializable]
-    [System.Data.Objects.DataClasses.EdmEntityType(NamespaceName = "ELSADEXModel", Name = "Brand")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName = "ELSADEXModel", Name = "Brand")]
     [System.ComponentModel.DataAnnotations.MetadataType(typeof(Brand.BrandMetadata))]
     [System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public class Brand : System.Data.Objects.DataClasses.EntityObject
+    public class Brand : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _BrandID;
         private string _Name;
@@ -631,7 +631,7 @@ namespace ELSADEX.Database.EF.Models
             brand.Name = name;
             return brand;
         }
-        [System.Data.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = true, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int BrandID
         {
@@ -647,12 +647,12 @@ namespace ELSADEX.Database.EF.Models
                 if (this._BrandID != value)
                 {
                     this.ReportPropertyChanging("BrandID");
-                    this._BrandID = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._BrandID = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("BrandID");
                 }
             }
         }
-        [System.Data.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty = false, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Name
         {
@@ -663,7 +663,7 @@ namespace ELSADEX.Database.EF.Models
             set
             {
                 this.ReportPropertyChanging("Name");
-                this._Name = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
             }
         }
@@ -673,19 +673,19 @@ namespace ELSADEX.Database.EF.Models
         /// </summary>
         [System.Xml.Serialization.SoapIgnore()]
         [System.Xml.Serialization.XmlIgnore()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("ELSADEXModel", "FK_Brands_ITDevices_BrandID", "ITDevice")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationProperty("ELSADEXModel", "FK_Brands_ITDevices_BrandID", "ITDevice")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Data.Objects.DataClasses.EntityCollection<ITDevice> ITDevices
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ITDevice> ITDevices
         {
             get
             {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ITDevice>("ELSADEXModel.FK_Brands_ITDevices_BrandID", "ITDevice");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ITDevice>("ELSADEXModel.FK_Brands_ITDevices_BrandID", "ITDevice");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ITDevice>("ELSADEXModel.FK_Brands_ITDevices_BrandID", "ITDevice", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ITDevice>("ELSADEXModel.FK_Brands_ITDevices_BrandID", "ITDevice", value);
                 }
             }
         }
@@ -695,7 +695,7 @@ namespace ELSADEX.Database.EF.Models
             {
             }
             public int BrandID { get; set; }
-            public System.Data.Objects.DataClasses.EntityCollection<ITDevice> ITDevices { get; set; }
+            public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ITDevice> ITDevices { get; set; }
             public string Name { get; set; }
         }
     }

@@ -40,7 +40,7 @@ namespace ELSADEX.Database.EF.Models
             /// related entities with each KPI. Without it the client gets these members empty.
             /// </summary>
             [Include]
-            public System.Data.Objects.DataClasses.EntityCollection<KPIData> KPIDatas { get; set; }
+            public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<KPIData> KPIDatas { get; set; }
 
             [Include]
             public KPIFrequency KPIFrequency { get; set; }

@@ -4,7 +4,7 @@ namespace ELSADEX.Database.EF.Models {
     using System.Runtime.Serialization;
     using System.ServiceModel.DomainServices.Server;
     using System.Xml.Serialization;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     
     
     /// <summary>

@@ -1,7 +1,7 @@
-[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
 #region EDM Relationship Metadata
 
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ELSADEXModel", "FK_ITDevices_Keyboards_ITDeviceID", "ITDevice", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ELSADEX.Database.EF.Models.ITDevice), "Keyboard", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ELSADEX.Database.EF.Models.Keyboard), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ELSADEXModel", "FK_ITDevices_Keyboards_ITDeviceID", "ITDevice", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ELSADEX.Database.EF.Models.ITDevice), "Keyboard", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ELSADEX.Database.EF.Models.Keyboard), true)]
 
 #endregion
 
@@ -14,10 +14,10 @@ namespace ELSADEX.Database.EF.Models
     /// No Metadata Documentation available.
     /// </summary>
 
-    [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Keyboard.KeyboardMetadata)), global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="Keyboard")]
+    [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Keyboard.KeyboardMetadata)), global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="Keyboard")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Keyboard : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Keyboard : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -45,7 +45,7 @@ namespace ELSADEX.Database.EF.Models
         /// </summary>
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ITDeviceID
         {
             get
@@ -58,7 +58,7 @@ namespace ELSADEX.Database.EF.Models
                 {
                     OnITDeviceIDChanging(value);
                     ReportPropertyChanging("ITDeviceID");
-                    _ITDeviceID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ITDeviceID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ITDeviceID");
                     OnITDeviceIDChanged();
                 }
@@ -73,7 +73,7 @@ namespace ELSADEX.Database.EF.Models
         /// </summary>
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String KeysWindowsLayout
         {
             get
@@ -84,7 +84,7 @@ namespace ELSADEX.Database.EF.Models
             {
                 OnKeysWindowsLayoutChanging(value);
                 ReportPropertyChanging("KeysWindowsLayout");
-                _KeysWindowsLayout = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KeysWindowsLayout = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("KeysWindowsLayout");
                 OnKeysWindowsLayoutChanged();
             }
@@ -98,7 +98,7 @@ namespace ELSADEX.Database.EF.Models
         /// </summary>
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean Interface_USB
         {
             get
@@ -109,7 +109,7 @@ namespace ELSADEX.Database.EF.Models
             {
                 OnInterface_USBChanging(value);
                 ReportPropertyChanging("Interface_USB");
-                _Interface_USB = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Interface_USB = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Interface_USB");
                 OnInterface_USBChanged();
             }
@@ -123,7 +123,7 @@ namespace ELSADEX.Database.EF.Models
         /// </summary>
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean Interface_PS2
         {
             get
@@ -134,7 +134,7 @@ namespace ELSADEX.Database.EF.Models
             {
                 OnInterface_PS2Changing(value);
                 ReportPropertyChanging("Interface_PS2");
-                _Interface_PS2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Interface_PS2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Interface_PS2");
                 OnInterface_PS2Changed();
             }
@@ -151,7 +151,7 @@ namespace ELSADEX.Database.EF.Models
         /// No Metadata Documentation available.
         /// </summary>
 
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_ITDevices_Keyboards_ITDeviceID", "ITDevice")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_ITDevices_Keyboards_ITDeviceID", "ITDevice")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -159,11 +159,11 @@ namespace ELSADEX.Database.EF.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_Keyboards_ITDeviceID", "ITDevice").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_Keyboards_ITDeviceID", "ITDevice").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_Keyboards_ITDeviceID", "ITDevice").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_Keyboards_ITDeviceID", "ITDevice").Value = value;
             }
         }
         /// <summary>
@@ -172,17 +172,17 @@ namespace ELSADEX.Database.EF.Models
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ELSADEX.Database.EF.Models.ITDevice> ITDeviceReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ELSADEX.Database.EF.Models.ITDevice> ITDeviceReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_Keyboards_ITDeviceID", "ITDevice");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_Keyboards_ITDeviceID", "ITDevice");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_Keyboards_ITDeviceID", "ITDevice", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_Keyboards_ITDeviceID", "ITDevice", value);
                 }
             }
         }

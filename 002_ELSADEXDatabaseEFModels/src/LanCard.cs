@@ -9,11 +9,11 @@ namespace ELSADEX.Database.EF.Models
     /// data contract serializer keep object identity, so a card and its related device can be sent
     /// without duplicating shared objects.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = "ELSADEXModel", Name = "LanCard")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = "ELSADEXModel", Name = "LanCard")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
     [global::System.Serializable()]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(global::ELSADEX.Database.EF.Models.LanCard.LanCardMetadata))]
-    public class LanCard : global::System.Data.Objects.DataClasses.EntityObject
+    public class LanCard : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Buddy class read through MetadataType: its attributes apply to the same-named properties
@@ -86,7 +86,7 @@ namespace ELSADEX.Database.EF.Models
         #region Simple Properties
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int ITDeviceID
         {
             get
@@ -103,7 +103,7 @@ namespace ELSADEX.Database.EF.Models
                     this.ReportPropertyChanging("ITDeviceID");
                     // SetValidValue for an int passes the value through unchanged; it is kept for
                     // symmetry with the nullable-checked string setters.
-                    this._ITDeviceID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ITDeviceID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ITDeviceID");
                 }
             }
@@ -111,7 +111,7 @@ namespace ELSADEX.Database.EF.Models
         private int _ITDeviceID;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string TransmissionRate
         {
             get
@@ -126,14 +126,14 @@ namespace ELSADEX.Database.EF.Models
                 this.ReportPropertyChanging("TransmissionRate");
                 // The true argument allows null, matching IsNullable=true on the column; a null
                 // rate is stored as NULL.
-                this._TransmissionRate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._TransmissionRate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("TransmissionRate");
             }
         }
         private string _TransmissionRate;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Port
         {
             get
@@ -144,14 +144,14 @@ namespace ELSADEX.Database.EF.Models
             {
                 this.ReportPropertyChanging("Port");
                 // Same nullable rule as TransmissionRate: null is accepted and stored as NULL.
-                this._Port = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Port = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Port");
             }
         }
         private string _Port;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int InterfaceTypeID
         {
             get
@@ -163,7 +163,7 @@ namespace ELSADEX.Database.EF.Models
                 // Not a key, so no equality check is made; setting the same foreign key value
                 // still marks the property as modified.
                 this.ReportPropertyChanging("InterfaceTypeID");
-                this._InterfaceTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._InterfaceTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("InterfaceTypeID");
             }
         }
@@ -179,18 +179,18 @@ namespace ELSADEX.Database.EF.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_LanCards_InterfaceTypes_InterfaceTypeID", "InterfaceType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_LanCards_InterfaceTypes_InterfaceTypeID", "InterfaceType")]
         public global::ELSADEX.Database.EF.Models.InterfaceType InterfaceType
         {
             get
             {
                 // Reads the related end through the relationship manager; returns null when the
                 // interface type is not loaded, even if InterfaceTypeID holds a value.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ELSADEX.Database.EF.Models.InterfaceType>("ELSADEXModel.FK_LanCards_InterfaceTypes_InterfaceTypeID", "InterfaceType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ELSADEX.Database.EF.Models.InterfaceType>("ELSADEXModel.FK_LanCards_InterfaceTypes_InterfaceTypeID", "InterfaceType").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ELSADEX.Database.EF.Models.InterfaceType>("ELSADEXModel.FK_LanCards_InterfaceTypes_InterfaceTypeID", "InterfaceType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ELSADEX.Database.EF.Models.InterfaceType>("ELSADEXModel.FK_LanCards_InterfaceTypes_InterfaceTypeID", "InterfaceType").Value = value;
             }
         }
         /// <summary>
@@ -198,11 +198,11 @@ namespace ELSADEX.Database.EF.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ELSADEX.Database.EF.Models.InterfaceType> InterfaceTypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ELSADEX.Database.EF.Models.InterfaceType> InterfaceTypeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ELSADEX.Database.EF.Models.InterfaceType>("ELSADEXModel.FK_LanCards_InterfaceTypes_InterfaceTypeID", "InterfaceType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ELSADEX.Database.EF.Models.InterfaceType>("ELSADEXModel.FK_LanCards_InterfaceTypes_InterfaceTypeID", "InterfaceType");
             }
             set
             {
@@ -211,7 +211,7 @@ namespace ELSADEX.Database.EF.Models
                 // deserialization, not for changing the relationship.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ELSADEX.Database.EF.Models.InterfaceType>("ELSADEXModel.FK_LanCards_InterfaceTypes_InterfaceTypeID", "InterfaceType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ELSADEX.Database.EF.Models.InterfaceType>("ELSADEXModel.FK_LanCards_InterfaceTypes_InterfaceTypeID", "InterfaceType", value);
                 }
             }
         }
@@ -221,18 +221,18 @@ namespace ELSADEX.Database.EF.Models
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_ITDevices_LanCards_ITDeviceID", "ITDevice")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_ITDevices_LanCards_ITDeviceID", "ITDevice")]
         public global::ELSADEX.Database.EF.Models.ITDevice ITDevice
         {
             get
             {
                 // Returns null when the device has not been loaded or included; ITDeviceID alone
                 // does not bring the object in.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_LanCards_ITDeviceID", "ITDevice").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_LanCards_ITDeviceID", "ITDevice").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_LanCards_ITDeviceID", "ITDevice").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_LanCards_ITDeviceID", "ITDevice").Value = value;
             }
         }
         /// <summary>
@@ -240,11 +240,11 @@ namespace ELSADEX.Database.EF.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ELSADEX.Database.EF.Models.ITDevice> ITDeviceReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ELSADEX.Database.EF.Models.ITDevice> ITDeviceReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_LanCards_ITDeviceID", "ITDevice");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_LanCards_ITDeviceID", "ITDevice");
             }
             set
             {
@@ -252,7 +252,7 @@ namespace ELSADEX.Database.EF.Models
                 // initialized, never replaced.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_LanCards_ITDeviceID", "ITDevice", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_LanCards_ITDeviceID", "ITDevice", value);
                 }
             }
         }

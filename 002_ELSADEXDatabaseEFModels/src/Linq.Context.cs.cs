@@ -1,8 +1,8 @@
 namespace ELSADEX.Database.EF.Models
 {
     using System;
-    using System.Data.EntityClient;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
     using System.Xml.Serialization;

@@ -8,8 +8,8 @@ namespace ELSADEX.Database.EF.Models
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(MemoryType.MemoryTypeMetadata))]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="MemoryType")]
-    public class MemoryType : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="MemoryType")]
+    public class MemoryType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -34,7 +34,7 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int MemoryTypeID
         {
@@ -50,7 +50,7 @@ namespace ELSADEX.Database.EF.Models
                 if (_MemoryTypeID != value)
                 {
                     ReportPropertyChanging("MemoryTypeID");
-                    _MemoryTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MemoryTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MemoryTypeID");
                 }
             }
@@ -60,7 +60,7 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Name
         {
@@ -74,7 +74,7 @@ namespace ELSADEX.Database.EF.Models
                 // SetValidValue with false rejects null, so Name is required: a null throws
                 // instead of being stored. Unlike the key setter, this one has no equality check,
                 // so it reports a change on every assignment, even when the value is the same.
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
             }
         }
@@ -87,17 +87,17 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_MemoryTypes_GraphicCards_MemoryTypeID", "GraphicCard")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_MemoryTypes_GraphicCards_MemoryTypeID", "GraphicCard")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ELSADEX.Database.EF.Models.GraphicCard> GraphicCards
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ELSADEX.Database.EF.Models.GraphicCard> GraphicCards
         {
             get
             {
                 // The relationship and role names must match the ELSADEXModel model exactly, or
                 // the related collection cannot be resolved.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ELSADEX.Database.EF.Models.GraphicCard>("ELSADEXModel.FK_MemoryTypes_GraphicCards_MemoryTypeID", "GraphicCard");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ELSADEX.Database.EF.Models.GraphicCard>("ELSADEXModel.FK_MemoryTypes_GraphicCards_MemoryTypeID", "GraphicCard");
             }
             set
             {
@@ -106,7 +106,7 @@ namespace ELSADEX.Database.EF.Models
                 // a deserialized collection.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ELSADEX.Database.EF.Models.GraphicCard>("ELSADEXModel.FK_MemoryTypes_GraphicCards_MemoryTypeID", "GraphicCard", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ELSADEX.Database.EF.Models.GraphicCard>("ELSADEXModel.FK_MemoryTypes_GraphicCards_MemoryTypeID", "GraphicCard", value);
                 }
             }
         }
@@ -114,17 +114,17 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_RAMs_MemoryTypes_MemoryTypeID", "RAM")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_RAMs_MemoryTypes_MemoryTypeID", "RAM")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ELSADEX.Database.EF.Models.RAM> RAMs
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ELSADEX.Database.EF.Models.RAM> RAMs
         {
             get
             {
                 // Same rule as GraphicCards: these names must match the
                 // FK_RAMs_MemoryTypes_MemoryTypeID association in the model.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ELSADEX.Database.EF.Models.RAM>("ELSADEXModel.FK_RAMs_MemoryTypes_MemoryTypeID", "RAM");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ELSADEX.Database.EF.Models.RAM>("ELSADEXModel.FK_RAMs_MemoryTypes_MemoryTypeID", "RAM");
             }
             set
             {
@@ -132,7 +132,7 @@ namespace ELSADEX.Database.EF.Models
                 // attached.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ELSADEX.Database.EF.Models.RAM>("ELSADEXModel.FK_RAMs_MemoryTypes_MemoryTypeID", "RAM", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ELSADEX.Database.EF.Models.RAM>("ELSADEXModel.FK_RAMs_MemoryTypes_MemoryTypeID", "RAM", value);
                 }
             }
         }
@@ -155,7 +155,7 @@ namespace ELSADEX.Database.EF.Models
             {
             }
 
-            public global::System.Data.Objects.DataClasses.EntityCollection<global::ELSADEX.Database.EF.Models.GraphicCard> GraphicCards
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ELSADEX.Database.EF.Models.GraphicCard> GraphicCards
             {
                 get;
                 set;
@@ -173,7 +173,7 @@ namespace ELSADEX.Database.EF.Models
                 set;
             }
 
-            public global::System.Data.Objects.DataClasses.EntityCollection<global::ELSADEX.Database.EF.Models.RAM> RAMs
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ELSADEX.Database.EF.Models.RAM> RAMs
             {
                 get;
                 set;

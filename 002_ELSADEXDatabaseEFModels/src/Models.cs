@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
@@ -430,7 +430,7 @@ namespace ELSADEX.Database.EF.Models
             
             public global::System.Byte Action { get; set; }
             
-            public global::System.Data.Objects.DataClasses.EntityCollection<ComputerSet> ComputerSets { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ComputerSet> ComputerSets { get; set; }
             
             public global::System.String Description { get; set; }
             
@@ -438,13 +438,13 @@ namespace ELSADEX.Database.EF.Models
             
             public global::System.Nullable<System.Int32> EmployeeID { get; set; }
             
-            public global::System.Data.Objects.DataClasses.EntityCollection<Employee> Employees { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Employee> Employees { get; set; }
             
-            public global::System.Data.Objects.DataClasses.EntityCollection<ITDevice> ITDevices { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ITDevice> ITDevices { get; set; }
             
-            public global::System.Data.Objects.DataClasses.EntityCollection<KPIData> KPIDatas { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<KPIData> KPIDatas { get; set; }
             
-            public global::System.Data.Objects.DataClasses.EntityCollection<KPI> KPIs { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<KPI> KPIs { get; set; }
             
             public global::System.DateTime LogDateTime { get; set; }
             
@@ -599,7 +599,7 @@ namespace ELSADEX.Database.EF.Models
             {
             }
             
-            public global::System.Data.Objects.DataClasses.EntityCollection<Employee> Employees { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Employee> Employees { get; set; }
             
             public global::System.String MarriageStatusCode { get; set; }
             

@@ -10,8 +10,8 @@ namespace ELSADEX.Database.EF.Models
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(PhysicianSpecialty.PhysicianSpecialtyMetadata))]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="PhysicianSpecialty")]
-    public class PhysicianSpecialty : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="PhysicianSpecialty")]
+    public class PhysicianSpecialty : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -36,7 +36,7 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PhysicianSpecialtyID
         {
@@ -52,7 +52,7 @@ namespace ELSADEX.Database.EF.Models
                 if (_PhysicianSpecialtyID != value)
                 {
                     ReportPropertyChanging("PhysicianSpecialtyID");
-                    _PhysicianSpecialtyID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PhysicianSpecialtyID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PhysicianSpecialtyID");
                 }
             }
@@ -62,7 +62,7 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Name
         {
@@ -75,7 +75,7 @@ namespace ELSADEX.Database.EF.Models
                 ReportPropertyChanging("Name");
                 // The false argument makes a null Name throw. Every assignment reports a change
                 // because there is no equality check here.
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
             }
         }
@@ -88,17 +88,17 @@ namespace ELSADEX.Database.EF.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_Profession_Physicians_PhysicianSpecialties_PhysicianSpecialtyID", "Profession_Physicians")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_Profession_Physicians_PhysicianSpecialties_PhysicianSpecialtyID", "Profession_Physicians")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ELSADEX.Database.EF.Models.Profession_Physician> Profession_Physicians
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ELSADEX.Database.EF.Models.Profession_Physician> Profession_Physicians
         {
             get
             {
                 // The association and role names must match the model exactly, or this lookup
                 // fails.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ELSADEX.Database.EF.Models.Profession_Physician>("ELSADEXModel.FK_Profession_Physicians_PhysicianSpecialties_PhysicianSpecialtyID", "Profession_Physicians");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ELSADEX.Database.EF.Models.Profession_Physician>("ELSADEXModel.FK_Profession_Physicians_PhysicianSpecialties_PhysicianSpecialtyID", "Profession_Physicians");
             }
             set
             {
@@ -106,7 +106,7 @@ namespace ELSADEX.Database.EF.Models
                 // is there for serializers attaching a deserialized collection.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ELSADEX.Database.EF.Models.Profession_Physician>("ELSADEXModel.FK_Profession_Physicians_PhysicianSpecialties_PhysicianSpecialtyID", "Profession_Physicians", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ELSADEX.Database.EF.Models.Profession_Physician>("ELSADEXModel.FK_Profession_Physicians_PhysicianSpecialties_PhysicianSpecialtyID", "Profession_Physicians", value);
                 }
             }
         }
@@ -140,7 +140,7 @@ namespace ELSADEX.Database.EF.Models
                 set;
             }
 
-            public global::System.Data.Objects.DataClasses.EntityCollection<global::ELSADEX.Database.EF.Models.Profession_Physician> Profession_Physicians
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ELSADEX.Database.EF.Models.Profession_Physician> Profession_Physicians
             {
                 get;
                 set;

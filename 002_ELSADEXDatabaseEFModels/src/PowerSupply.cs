@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
@@ -18,9 +18,9 @@ namespace ELSADEX.Database.EF.Models
 	/// </summary>
 	[global::System.Serializable()]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="PowerSupply")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="PowerSupply")]
 	[global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(PowerSupply.PowerSupplyMetadata))]
-	public class PowerSupply : global::System.Data.Objects.DataClasses.EntityObject
+	public class PowerSupply : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 	
@@ -49,7 +49,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 ITDeviceID
 		{
@@ -67,7 +67,7 @@ namespace ELSADEX.Database.EF.Models
 					// Changing must come before the field write and Changed after it, so the
 					// change tracker can record the value it had before.
 					this.ReportPropertyChanging("ITDeviceID");
-					this._ITDeviceID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					this._ITDeviceID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					this.ReportPropertyChanged("ITDeviceID");
 				}
 			}
@@ -77,7 +77,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 ACInput
 		{
@@ -90,7 +90,7 @@ namespace ELSADEX.Database.EF.Models
 				// Non-key setters have no equality guard. Assigning the same number still marks
 				// the property as modified.
 				this.ReportPropertyChanging("ACInput");
-				this._ACInput = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._ACInput = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("ACInput");
 			}
 		}
@@ -99,7 +99,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 TotalPower
 		{
@@ -110,7 +110,7 @@ namespace ELSADEX.Database.EF.Models
 			set
 			{
 				this.ReportPropertyChanging("TotalPower");
-				this._TotalPower = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._TotalPower = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("TotalPower");
 			}
 		}
@@ -119,7 +119,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String NavigateCable
 		{
@@ -132,7 +132,7 @@ namespace ELSADEX.Database.EF.Models
 				this.ReportPropertyChanging("NavigateCable");
 				// The second argument allows null, matching IsNullable=true in the mapping.
 				// Passing false would make a null assignment throw.
-				this._NavigateCable = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				this._NavigateCable = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("NavigateCable");
 			}
 		}
@@ -144,7 +144,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_ITDevices_PowerSupplies_ITDeviceID", "ITDevice")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_ITDevices_PowerSupplies_ITDeviceID", "ITDevice")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -154,11 +154,11 @@ namespace ELSADEX.Database.EF.Models
 			{
 				// Returns null when the related ITDevice has not been loaded or attached, even if
 				// ITDeviceID holds a value.
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_PowerSupplies_ITDeviceID", "ITDevice").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_PowerSupplies_ITDeviceID", "ITDevice").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_PowerSupplies_ITDeviceID", "ITDevice").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_PowerSupplies_ITDeviceID", "ITDevice").Value = value;
 			}
 		}
 	
@@ -167,11 +167,11 @@ namespace ELSADEX.Database.EF.Models
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.ComponentModel.Browsable(false)]
-		public global::System.Data.Objects.DataClasses.EntityReference<ELSADEX.Database.EF.Models.ITDevice> ITDeviceReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ELSADEX.Database.EF.Models.ITDevice> ITDeviceReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_PowerSupplies_ITDeviceID", "ITDevice");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_PowerSupplies_ITDeviceID", "ITDevice");
 			}
 			set
 			{
@@ -180,7 +180,7 @@ namespace ELSADEX.Database.EF.Models
 				// reference.
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_PowerSupplies_ITDeviceID", "ITDevice", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_PowerSupplies_ITDeviceID", "ITDevice", value);
 				}
 			}
 		}

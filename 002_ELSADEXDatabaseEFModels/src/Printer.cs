@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
@@ -18,9 +18,9 @@ namespace ELSADEX.Database.EF.Models
 	/// </summary>
 	[global::System.Serializable()]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="Printer")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="Printer")]
 	[global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Printer.PrinterMetadata))]
-	public class Printer : global::System.Data.Objects.DataClasses.EntityObject
+	public class Printer : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 	
@@ -50,7 +50,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 ITDeviceID
 		{
@@ -68,7 +68,7 @@ namespace ELSADEX.Database.EF.Models
 					// The Changing/Changed pair around the write lets the change tracker keep the
 					// original value for the update.
 					this.ReportPropertyChanging("ITDeviceID");
-					this._ITDeviceID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					this._ITDeviceID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					this.ReportPropertyChanged("ITDeviceID");
 				}
 			}
@@ -78,7 +78,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String ShareName
 		{
@@ -93,7 +93,7 @@ namespace ELSADEX.Database.EF.Models
 				this.ReportPropertyChanging("ShareName");
 				// True permits null, matching IsNullable=true. The boolean and int setters use the
 				// overload without this flag because their types cannot be null.
-				this._ShareName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				this._ShareName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("ShareName");
 			}
 		}
@@ -102,7 +102,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Boolean Interface_USB
 		{
@@ -115,7 +115,7 @@ namespace ELSADEX.Database.EF.Models
 				// The three interface flags are independent. Any combination, including all false,
 				// passes through unchanged.
 				this.ReportPropertyChanging("Interface_USB");
-				this._Interface_USB = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._Interface_USB = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("Interface_USB");
 			}
 		}
@@ -124,7 +124,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Boolean Interface_Lan
 		{
@@ -135,7 +135,7 @@ namespace ELSADEX.Database.EF.Models
 			set
 			{
 				this.ReportPropertyChanging("Interface_Lan");
-				this._Interface_Lan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._Interface_Lan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("Interface_Lan");
 			}
 		}
@@ -144,7 +144,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Boolean Interface_Parallel
 		{
@@ -155,7 +155,7 @@ namespace ELSADEX.Database.EF.Models
 			set
 			{
 				this.ReportPropertyChanging("Interface_Parallel");
-				this._Interface_Parallel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._Interface_Parallel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("Interface_Parallel");
 			}
 		}
@@ -164,7 +164,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 PrinterTypeID
 		{
@@ -177,7 +177,7 @@ namespace ELSADEX.Database.EF.Models
 				// This is the foreign key behind PrinterType. Changing it alone does not reload
 				// the PrinterType navigation property.
 				this.ReportPropertyChanging("PrinterTypeID");
-				this._PrinterTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._PrinterTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("PrinterTypeID");
 			}
 		}
@@ -189,7 +189,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_ITDevices_Printers_ITDeviceID", "ITDevice")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_ITDevices_Printers_ITDeviceID", "ITDevice")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -199,11 +199,11 @@ namespace ELSADEX.Database.EF.Models
 			{
 				// Null until the related ITDevice is loaded or attached, whatever ITDeviceID
 				// holds.
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_Printers_ITDeviceID", "ITDevice").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_Printers_ITDeviceID", "ITDevice").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_Printers_ITDeviceID", "ITDevice").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_Printers_ITDeviceID", "ITDevice").Value = value;
 			}
 		}
 	
@@ -212,11 +212,11 @@ namespace ELSADEX.Database.EF.Models
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.ComponentModel.Browsable(false)]
-		public global::System.Data.Objects.DataClasses.EntityReference<ELSADEX.Database.EF.Models.ITDevice> ITDeviceReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ELSADEX.Database.EF.Models.ITDevice> ITDeviceReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_Printers_ITDeviceID", "ITDevice");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_Printers_ITDeviceID", "ITDevice");
 			}
 			set
 			{
@@ -224,7 +224,7 @@ namespace ELSADEX.Database.EF.Models
 				// Non-null values go through InitializeRelatedReference.
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_Printers_ITDeviceID", "ITDevice", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELSADEX.Database.EF.Models.ITDevice>("ELSADEXModel.FK_ITDevices_Printers_ITDeviceID", "ITDevice", value);
 				}
 			}
 		}
@@ -232,7 +232,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_PrinterTypes_Printers_PrinterTypeID", "PrinterType")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_PrinterTypes_Printers_PrinterTypeID", "PrinterType")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -241,11 +241,11 @@ namespace ELSADEX.Database.EF.Models
 			get
 			{
 				// Null until the related PrinterType is loaded, even when PrinterTypeID is set.
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.PrinterType>("ELSADEXModel.FK_PrinterTypes_Printers_PrinterTypeID", "PrinterType").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.PrinterType>("ELSADEXModel.FK_PrinterTypes_Printers_PrinterTypeID", "PrinterType").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.PrinterType>("ELSADEXModel.FK_PrinterTypes_Printers_PrinterTypeID", "PrinterType").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.PrinterType>("ELSADEXModel.FK_PrinterTypes_Printers_PrinterTypeID", "PrinterType").Value = value;
 			}
 		}
 	
@@ -254,18 +254,18 @@ namespace ELSADEX.Database.EF.Models
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.ComponentModel.Browsable(false)]
-		public global::System.Data.Objects.DataClasses.EntityReference<ELSADEX.Database.EF.Models.PrinterType> PrinterTypeReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ELSADEX.Database.EF.Models.PrinterType> PrinterTypeReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.PrinterType>("ELSADEXModel.FK_PrinterTypes_Printers_PrinterTypeID", "PrinterType");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.PrinterType>("ELSADEXModel.FK_PrinterTypes_Printers_PrinterTypeID", "PrinterType");
 			}
 			set
 			{
 				// As with ITDeviceReference, null is ignored rather than clearing the reference.
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELSADEX.Database.EF.Models.PrinterType>("ELSADEXModel.FK_PrinterTypes_Printers_PrinterTypeID", "PrinterType", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELSADEX.Database.EF.Models.PrinterType>("ELSADEXModel.FK_PrinterTypes_Printers_PrinterTypeID", "PrinterType", value);
 				}
 			}
 		}

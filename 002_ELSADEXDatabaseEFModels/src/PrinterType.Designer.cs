@@ -2,8 +2,8 @@ namespace ELSADEX.Database.EF.Models {
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(PrinterType.PrinterTypeMetadata))]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="PrinterType")]
-    public partial class PrinterType : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="PrinterType")]
+    public partial class PrinterType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
         /// <summary>
         /// Create a new PrinterType object.
@@ -18,7 +18,7 @@ namespace ELSADEX.Database.EF.Models {
         }
         #endregion
         #region Primitive Properties
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PrinterTypeID {
             get {
@@ -28,7 +28,7 @@ namespace ELSADEX.Database.EF.Models {
                 if (_PrinterTypeID != value) {
                     this.OnPrinterTypeIDChanging(value);
                     this.ReportPropertyChanging("PrinterTypeID");
-                    _PrinterTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PrinterTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PrinterTypeID");
                     this.OnPrinterTypeIDChanged();
                 }
@@ -37,7 +37,7 @@ namespace ELSADEX.Database.EF.Models {
         private int _PrinterTypeID;
         partial void OnPrinterTypeIDChanging(int value);
         partial void OnPrinterTypeIDChanged();
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Name {
             get {
@@ -46,7 +46,7 @@ namespace ELSADEX.Database.EF.Models {
             set {
                 this.OnNameChanging(value);
                 this.ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
                 this.OnNameChanged();
             }
@@ -56,17 +56,17 @@ namespace ELSADEX.Database.EF.Models {
         partial void OnNameChanged();
         #endregion
         #region Navigation Properties
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_PrinterTypes_Printers_PrinterTypeID", "Printer")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_PrinterTypes_Printers_PrinterTypeID", "Printer")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Printer> Printers {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Printer> Printers {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Printer>("ELSADEXModel.FK_PrinterTypes_Printers_PrinterTypeID", "Printer");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Printer>("ELSADEXModel.FK_PrinterTypes_Printers_PrinterTypeID", "Printer");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Printer>("ELSADEXModel.FK_PrinterTypes_Printers_PrinterTypeID", "Printer", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Printer>("ELSADEXModel.FK_PrinterTypes_Printers_PrinterTypeID", "Printer", value);
                 }
             }
         }
@@ -79,7 +79,7 @@ namespace ELSADEX.Database.EF.Models {
             private PrinterTypeMetadata() {
             }
             public string Name { get; set; }
-            public global::System.Data.Objects.DataClasses.EntityCollection<Printer> Printers { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Printer> Printers { get; set; }
             public int PrinterTypeID { get; set; }
         }
     }

@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
@@ -17,9 +17,9 @@ namespace ELSADEX.Database.EF.Models
 	/// </summary>
 	[global::System.Serializable()]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="Profession_Nurse")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="Profession_Nurse")]
 	[global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Profession_Nurse.Profession_NurseMetadata))]
-	public class Profession_Nurse : global::System.Data.Objects.DataClasses.EntityObject
+	public class Profession_Nurse : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 	
@@ -42,7 +42,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 EmployeeID
 		{
@@ -59,7 +59,7 @@ namespace ELSADEX.Database.EF.Models
 					// Changing goes before the write so the tracker captures the old value, and
 					// Changed follows it.
 					this.ReportPropertyChanging("EmployeeID");
-					this._EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					this._EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					this.ReportPropertyChanged("EmployeeID");
 				}
 			}
@@ -69,7 +69,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String LicenseNumber
 		{
@@ -83,7 +83,7 @@ namespace ELSADEX.Database.EF.Models
 				// LicenseNumber as modified.
 				this.ReportPropertyChanging("LicenseNumber");
 				// True allows null, matching IsNullable=true.
-				this._LicenseNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				this._LicenseNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("LicenseNumber");
 			}
 		}
@@ -95,7 +95,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_Profession_Nurses_Employees_EmployeeID", "Employee")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_Profession_Nurses_Employees_EmployeeID", "Employee")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -104,11 +104,11 @@ namespace ELSADEX.Database.EF.Models
 			get
 			{
 				// Null until the Employee is loaded or attached, independent of EmployeeID.
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.Employee>("ELSADEXModel.FK_Profession_Nurses_Employees_EmployeeID", "Employee").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.Employee>("ELSADEXModel.FK_Profession_Nurses_Employees_EmployeeID", "Employee").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.Employee>("ELSADEXModel.FK_Profession_Nurses_Employees_EmployeeID", "Employee").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.Employee>("ELSADEXModel.FK_Profession_Nurses_Employees_EmployeeID", "Employee").Value = value;
 			}
 		}
 	
@@ -117,18 +117,18 @@ namespace ELSADEX.Database.EF.Models
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.ComponentModel.Browsable(false)]
-		public global::System.Data.Objects.DataClasses.EntityReference<ELSADEX.Database.EF.Models.Employee> EmployeeReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ELSADEX.Database.EF.Models.Employee> EmployeeReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.Employee>("ELSADEXModel.FK_Profession_Nurses_Employees_EmployeeID", "Employee");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.Employee>("ELSADEXModel.FK_Profession_Nurses_Employees_EmployeeID", "Employee");
 			}
 			set
 			{
 				// Null is ignored, so the reference cannot be cleared by assigning null here.
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELSADEX.Database.EF.Models.Employee>("ELSADEXModel.FK_Profession_Nurses_Employees_EmployeeID", "Employee", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELSADEX.Database.EF.Models.Employee>("ELSADEXModel.FK_Profession_Nurses_Employees_EmployeeID", "Employee", value);
 				}
 			}
 		}

@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
@@ -17,9 +17,9 @@ namespace ELSADEX.Database.EF.Models
 	/// </summary>
 	[global::System.Serializable()]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="Profession_Physician")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ELSADEXModel", Name="Profession_Physician")]
 	[global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Profession_Physician.Profession_PhysicianMetadata))]
-	public class Profession_Physician : global::System.Data.Objects.DataClasses.EntityObject
+	public class Profession_Physician : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 	
@@ -42,7 +42,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 EmployeeID
 		{
@@ -59,7 +59,7 @@ namespace ELSADEX.Database.EF.Models
 					// Changing before the write and Changed after let the tracker record the
 					// original key.
 					this.ReportPropertyChanging("EmployeeID");
-					this._EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					this._EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					this.ReportPropertyChanged("EmployeeID");
 				}
 			}
@@ -69,7 +69,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String LicenseNumber
 		{
@@ -82,7 +82,7 @@ namespace ELSADEX.Database.EF.Models
 				// No equality guard, so the same value still flags the property as modified.
 				this.ReportPropertyChanging("LicenseNumber");
 				// True allows null, matching IsNullable=true in the mapping.
-				this._LicenseNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				this._LicenseNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				this.ReportPropertyChanged("LicenseNumber");
 			}
 		}
@@ -91,7 +91,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<global::System.Int32> PhysicianSpecialtyID
 		{
@@ -106,7 +106,7 @@ namespace ELSADEX.Database.EF.Models
 				// as modified.
 				this.ReportPropertyChanging("PhysicianSpecialtyID");
 				// This overload accepts a nullable int and passes null through.
-				this._PhysicianSpecialtyID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				this._PhysicianSpecialtyID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				this.ReportPropertyChanged("PhysicianSpecialtyID");
 			}
 		}
@@ -118,7 +118,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_Profession_Physicians_Employees_EmployeeID", "Employee")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_Profession_Physicians_Employees_EmployeeID", "Employee")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -127,11 +127,11 @@ namespace ELSADEX.Database.EF.Models
 			get
 			{
 				// Null until the Employee is loaded or attached.
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.Employee>("ELSADEXModel.FK_Profession_Physicians_Employees_EmployeeID", "Employee").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.Employee>("ELSADEXModel.FK_Profession_Physicians_Employees_EmployeeID", "Employee").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.Employee>("ELSADEXModel.FK_Profession_Physicians_Employees_EmployeeID", "Employee").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.Employee>("ELSADEXModel.FK_Profession_Physicians_Employees_EmployeeID", "Employee").Value = value;
 			}
 		}
 	
@@ -140,11 +140,11 @@ namespace ELSADEX.Database.EF.Models
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.ComponentModel.Browsable(false)]
-		public global::System.Data.Objects.DataClasses.EntityReference<ELSADEX.Database.EF.Models.Employee> EmployeeReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ELSADEX.Database.EF.Models.Employee> EmployeeReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.Employee>("ELSADEXModel.FK_Profession_Physicians_Employees_EmployeeID", "Employee");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.Employee>("ELSADEXModel.FK_Profession_Physicians_Employees_EmployeeID", "Employee");
 			}
 			set
 			{
@@ -152,7 +152,7 @@ namespace ELSADEX.Database.EF.Models
 				// InitializeRelatedReference.
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELSADEX.Database.EF.Models.Employee>("ELSADEXModel.FK_Profession_Physicians_Employees_EmployeeID", "Employee", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELSADEX.Database.EF.Models.Employee>("ELSADEXModel.FK_Profession_Physicians_Employees_EmployeeID", "Employee", value);
 				}
 			}
 		}
@@ -160,7 +160,7 @@ namespace ELSADEX.Database.EF.Models
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_Profession_Physicians_PhysicianSpecialties_PhysicianSpecialtyID", "PhysicianSpecialty")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ELSADEXModel", "FK_Profession_Physicians_PhysicianSpecialties_PhysicianSpecialtyID", "PhysicianSpecialty")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -170,11 +170,11 @@ namespace ELSADEX.Database.EF.Models
 			{
 				// Null either when PhysicianSpecialtyID is null or when the specialty has not been
 				// loaded.
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.PhysicianSpecialty>("ELSADEXModel.FK_Profession_Physicians_PhysicianSpecialties_PhysicianSpecialtyID", "PhysicianSpecialty").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.PhysicianSpecialty>("ELSADEXModel.FK_Profession_Physicians_PhysicianSpecialties_PhysicianSpecialtyID", "PhysicianSpecialty").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.PhysicianSpecialty>("ELSADEXModel.FK_Profession_Physicians_PhysicianSpecialties_PhysicianSpecialtyID", "PhysicianSpecialty").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.PhysicianSpecialty>("ELSADEXModel.FK_Profession_Physicians_PhysicianSpecialties_PhysicianSpecialtyID", "PhysicianSpecialty").Value = value;
 			}
 		}
 	
@@ -183,11 +183,11 @@ namespace ELSADEX.Database.EF.Models
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.ComponentModel.Browsable(false)]
-		public global::System.Data.Objects.DataClasses.EntityReference<ELSADEX.Database.EF.Models.PhysicianSpecialty> PhysicianSpecialtyReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ELSADEX.Database.EF.Models.PhysicianSpecialty> PhysicianSpecialtyReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.PhysicianSpecialty>("ELSADEXModel.FK_Profession_Physicians_PhysicianSpecialties_PhysicianSpecialtyID", "PhysicianSpecialty");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ELSADEX.Database.EF.Models.PhysicianSpecialty>("ELSADEXModel.FK_Profession_Physicians_PhysicianSpecialties_PhysicianSpecialtyID", "PhysicianSpecialty");
 			}
 			set
 			{
@@ -195,7 +195,7 @@ namespace ELSADEX.Database.EF.Models
 				// null is the way to remove it from the stored record.
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELSADEX.Database.EF.Models.PhysicianSpecialty>("ELSADEXModel.FK_Profession_Physicians_PhysicianSpecialties_PhysicianSpecialtyID", "PhysicianSpecialty", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ELSADEX.Database.EF.Models.PhysicianSpecialty>("ELSADEXModel.FK_Profession_Physicians_PhysicianSpecialties_PhysicianSpecialtyID", "PhysicianSpecialty", value);
 				}
 			}
 		}

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 namespace ELSADEX.Database.EF.Models
@@ -188,7 +188,7 @@ namespace ELSADEX.Database.EF.Models
 			{
 			}
 
-			public System.Data.Objects.DataClasses.EntityCollection<Amphur> Amphurs { get; set; }
+			public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Amphur> Amphurs { get; set; }
 	
 			public string Name { get; set; }
 	

@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 namespace ELSADEX.Database.EF.Models
@@ -139,7 +139,7 @@ namespace ELSADEX.Database.EF.Models
 	
 			public string Name { get; set; }
 	
-			public System.Data.Objects.DataClasses.EntityCollection<Province> Provinces { get; set; }
+			public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Province> Provinces { get; set; }
 	
 		}
 

@@ -1,5 +1,5 @@
 using System.ComponentModel.DataAnnotations;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.ServiceModel.DomainServices.Server;
 
 namespace ELSADEX.Database.EF.Models

@@ -1,7 +1,7 @@
 namespace ELSADEX.Database.EF.Services
 {
     using System.ComponentModel.DataAnnotations;
-    using System.Data;
+    using System.Data.Entity;
     using System.Linq;
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.EntityFramework;
