@@ -50,7 +50,7 @@ namespace MonoSqliteProvider
                 SqliteCommand command = new SqliteCommand(_written.CommandText.Replace("last_rows_affected()", "changes()"));
                 foreach (DbParameter written in _written.Parameters)
                 {
-                    command.Parameters.Add(new SqliteParameter(written.ParameterName, written.DbType) { Value = written.Value, Direction = written.Direction });
+                    command.Parameters.Add(new SqliteParameter(written.ParameterName, written.DbType) { Value = written.Value });
                 }
                 return command;
             }

@@ -49,12 +49,7 @@ namespace System.ServiceModel.DomainServices.Server
         /// </summary>
         public TEntity GetOriginal<TEntity>(TEntity clientEntity) where TEntity : class
         {
-            ChangeSetEntry entry = ChangeSetEntries.FirstOrDefault(e => ReferenceEquals(e.Entity, clientEntity));
-            if (entry == null)
-            {
-                throw new ArgumentException("The entity is not in the change set.", "clientEntity");
-            }
-            return (TEntity)entry.OriginalEntity;
+            return (TEntity)ChangeSetEntries.First(e => ReferenceEquals(e.Entity, clientEntity)).OriginalEntity;
         }
     }
 }

@@ -9,7 +9,6 @@ using System.Data.Entity;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
-using System.Reflection;
 using System.ServiceModel.DomainServices.Server;
 
 namespace System.ServiceModel.DomainServices.EntityFramework
@@ -63,19 +62,7 @@ namespace System.ServiceModel.DomainServices.EntityFramework
             foreach (ChangeSetEntry entry in changeSet.ChangeSetEntries)
             {
                 Type entityType = entry.Entity.GetType();
-                MethodInfo operation = GetType().GetMethod(entry.Operation + entityType.Name, new[] { entityType });
-                if (operation == null)
-                {
-                    throw new InvalidOperationException(string.Format("{0} has no {1} operation for {2}.", GetType().Name, entry.Operation, entityType.Name));
-                }
-                try
-                {
-                    operation.Invoke(this, new[] { entry.Entity });
-                }
-                catch (TargetInvocationException e)
-                {
-                    throw e.InnerException;
-                }
+                GetType().GetMethod(entry.Operation + entityType.Name, new[] { entityType }).Invoke(this, new[] { entry.Entity });
             }
             ObjectContext.SaveChanges();
             return true;
