@@ -57,6 +57,9 @@ namespace ELSADEX.Tests
         [InlineData("0.5", "ห้าสิบสตางค์")]
         [InlineData("3.05", "สามบาทห้าสตางค์")]
         [InlineData("7.00", "เจ็ดบาท")]
+        [InlineData("5.01", "ห้าบาทหนึ่งสตางค์")]
+        [InlineData("01", "หนึ่งบาท")]
+        [InlineData("1.0", "หนึ่งบาท")]
         public void SpellToThai_spells_baht_and_satang(string amount, string expected)
         {
             Assert.Equal(expected, amount.SpellToThai());

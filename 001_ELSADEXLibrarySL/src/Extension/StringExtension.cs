@@ -13,8 +13,8 @@ namespace ELSADEX.LibrarySL.Extension
         {
             string spell = "";
 
-            // ลบ comma ออก
-            number = number.Replace(",", "");
+            // ลบ comma และศูนย์นำหน้าออก
+            number = number.Replace(",", "").TrimStart('0');
             // แยกจุดทศนิยมออก
             String[] num = number.Split('.');
             // ตัดแบ่งทีละ 6 หลัก
@@ -34,11 +34,11 @@ namespace ELSADEX.LibrarySL.Extension
                 spell += "บาท";
 
             // ตัวสตางค์
-            if ((num.Length == 2) && (num[1] != "") && (num[1] != "00"))
+            if ((num.Length == 2) && (num[1].PadRight(2, '0').Substring(0, 2) != "00"))
             {
                 // Example "0.5" pads to "50", giving fifty satang; the baht word is skipped when
                 // the integer part spells nothing.
-                spell += GetWord(num[1].PadRight(2, '0').Substring(0, 2)) + "สตางค์";
+                spell += GetWord(num[1].PadRight(2, '0').Substring(0, 2).TrimStart('0')) + "สตางค์";
             }
 
             return spell;
