@@ -47,16 +47,16 @@ namespace ELSADEX.LibrarySL.Extension
         /// <summary>
         /// Spells a group of up to six digits; zero digits produce nothing.
         /// </summary>
-        private static string GetWord(string p)
+        private static string GetWord(string digits)
         {
             string readWord="";
             string[] Digit = { "ศูนย์", "หนึ่ง", "สอง", "สาม", "สี่", "ห้า", "หก", "เจ็ด", "แปด", "เก้า", "สิบ" };
             string[] Rank = { "", "สิบ", "ร้อย", "พัน", "หมื่น", "แสน" };
 
-            int len = p.ToString().Length;
+            int len = digits.Length;
             for (int i=0;i<=len-1;i++)
             {
-                var c = p[i];
+                var c = digits[i];
                 if(c=='0') continue;
                 switch(c)
                 {
@@ -68,17 +68,17 @@ namespace ELSADEX.LibrarySL.Extension
                         else if(i==len-2)
                               readWord =readWord ?? "";
                         else 
-                            readWord= readWord + Digit[Convert.ToInt32(c - '0')];
+                            readWord= readWord + Digit[c - '0'];
                         break;
                     case '2':
                         // A 2 in the tens place is read "ยี่".
                         if(i==len-2)
                             readWord = readWord + "ยี่";
                         else 
-                              readWord = readWord + Digit[Convert.ToInt32(c - '0')];
+                              readWord = readWord + Digit[c - '0'];
                         break;
                     default :
-                        readWord = readWord + Digit[Convert.ToInt32(c - '0')];
+                        readWord = readWord + Digit[c - '0'];
                         break;
                 }
                 readWord = readWord + Rank[len-i-1];

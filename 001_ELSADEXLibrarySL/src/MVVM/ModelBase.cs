@@ -143,11 +143,10 @@ namespace ELSADEX.LibrarySL.MVVM
         /// <param name="value">The value.</param>
         protected void ValidateProperty(string propertyName, object value)
         {
-            ModelBase mb = this;
             List<ValidationResult> results = new List<ValidationResult>();
             // Validates only the attributes on this property; errors from other properties are
             // kept.
-            bool validationSucceeded = Validator.TryValidateProperty(value, new ValidationContext(mb, null, null) { MemberName = propertyName }, results);
+            bool validationSucceeded = Validator.TryValidateProperty(value, new ValidationContext(this, null, null) { MemberName = propertyName }, results);
             if (validationSucceeded)
             {
                 RemoveErrorsForProperty(propertyName);
@@ -205,18 +204,17 @@ namespace ELSADEX.LibrarySL.MVVM
         /// </summary>
         public bool ValidateObject()
         {
-            ModelBase mb = this;
             // Clearing first drops errors of properties without validation attributes as well.
             this._validationErrors.Clear();
             #region call ModelBase method
-            Type objType = mb.GetType();
+            Type objType = this.GetType();
             PropertyInfo[] props = objType.GetProperties();
             foreach (PropertyInfo prop in props)
             {
                 //valdiate all properties for entity
                 if (prop.GetCustomAttributes(typeof(ValidationAttribute), true).Any())
                 {
-                    object value = prop.GetValue(mb, null);
+                    object value = prop.GetValue(this, null);
                     //validate the property for changes
                     this.ValidateProperty(prop.Name, value);
                 }
@@ -250,15 +248,15 @@ namespace ELSADEX.LibrarySL.MVVM
             // throws from SetValue.
             if ((sourceObject != null) && (targetObject != null))
             {
-                PropertyInfo[] properties = sourceObject.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance);
-                PropertyInfo[] infoArray2 = targetObject.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance);
-                foreach (PropertyInfo info2 in infoArray2)
+                PropertyInfo[] sourceProperties = sourceObject.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance);
+                PropertyInfo[] targetProperties = targetObject.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance);
+                foreach (PropertyInfo targetProperty in targetProperties)
                 {
-                    foreach (PropertyInfo info3 in properties)
+                    foreach (PropertyInfo sourceProperty in sourceProperties)
                     {
-                        if ((info3.Name == info2.Name) && info2.CanWrite)
+                        if ((sourceProperty.Name == targetProperty.Name) && targetProperty.CanWrite)
                         {
-                            info2.SetValue(targetObject, info3.GetValue(sourceObject, null), null);
+                            targetProperty.SetValue(targetObject, sourceProperty.GetValue(sourceObject, null), null);
                         }
                     }
                 }
