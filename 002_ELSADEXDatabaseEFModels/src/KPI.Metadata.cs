@@ -85,26 +85,5 @@ namespace ELSADEX.Database.EF.Models
         }
     }
 
-    [MetadataType(typeof(KPIAttachedFile.KPIAttachedFileMetadata))]
-    public partial class KPIAttachedFile
-    {
-        internal sealed class KPIAttachedFileMetadata
-        {
-            private KPIAttachedFileMetadata()
-            {
-            }
-
-            public bool Active { get; set; }
-
-            public string FileName { get; set; }
-
-            public int KPIAttachedFileID { get; set; }
-
-            public KPIData KPIData { get; set; }
-
-            public int KPIDataID { get; set; }
-        }
-    }
-
     #endregion
 }
